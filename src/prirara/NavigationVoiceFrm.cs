@@ -23,6 +23,8 @@ namespace prirara
         public NavigationVoiceFrm()
         {
             InitializeComponent();
+            // Mono's DataGridView raises no CellContentDoubleClick: there a double-click on a cell reaches the handler instead.
+            if (Type.GetType("Mono.Runtime") != null) DgvVioce.CellDoubleClick += DgvVioce_CellContentDoubleClick;
         }
 
         private void NavigationVoiceFrm_Load(object sender, EventArgs e)
