@@ -34,11 +34,14 @@ namespace ResourceLoading
 					// try to go back to the neutral language
 					if (s == null) s = t.Assembly.GetManifestResourceStream(t.FullName + ".resources");
 					if (s == null) return;
-					ResourceSet rs = new ResourceSet(s);
-					IDictionaryEnumerator entries = rs.GetEnumerator();
 					Hashtable resourceTable = new Hashtable(0);
-					while (entries.MoveNext())
-						resourceTable.Add(entries.Key, entries.Value);
+					using (s)
+					using (ResourceSet rs = new ResourceSet(s))
+					{
+						IDictionaryEnumerator entries = rs.GetEnumerator();
+						while (entries.MoveNext())
+							resourceTable.Add(entries.Key, entries.Value);
+					}
 					if (resourceTable.Count == 0) return;
 					FieldInfo[] fields;
 					int j;
