@@ -8,9 +8,9 @@ namespace Model
     /// </summary>
     internal struct LevelVoice
     {
-        public int intId;		//XML文件标识ID
-        public int iLv1;        //受力值或位置 级别1
-        public int iLv2;        //受力值或位置 级别2
-        public int iLv3;        //受力值或位置 级别3
+        public int Id;		//XML文件标识ID
+        public int Level1;        //受力值或位置 级别1
+        public int Level2;        //受力值或位置 级别2
+        public int Level3;        //受力值或位置 级别3
     }
 }

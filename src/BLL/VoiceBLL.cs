@@ -60,9 +60,9 @@ namespace BLL
         public LevelVoice add(int iLv1, int iLv2, int iLv3)
         {
             LevelVoice lv = new LevelVoice();
-            lv.iLv1 = iLv1;
-            lv.iLv2 = iLv2;
-            lv.iLv3 = iLv3;
+            lv.Level1 = iLv1;
+            lv.Level2 = iLv2;
+            lv.Level3 = iLv3;
             return lv;
         }
 
@@ -82,9 +82,9 @@ namespace BLL
                     foreach (LevelVoice lv in upList)
                     {
                         cmd.Parameters.Clear();
-                        cmd.Parameters.AddWithValue("@Level1", lv.iLv1);
-                        cmd.Parameters.AddWithValue("@Level2", lv.iLv2);
-                        cmd.Parameters.AddWithValue("@Level3", lv.iLv3);
+                        cmd.Parameters.AddWithValue("@Level1", lv.Level1);
+                        cmd.Parameters.AddWithValue("@Level2", lv.Level2);
+                        cmd.Parameters.AddWithValue("@Level3", lv.Level3);
                         cmd.ExecuteNonQuery();
                     }
                     tran.Commit();

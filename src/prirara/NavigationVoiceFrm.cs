@@ -45,12 +45,12 @@ namespace prirara
                 // first-level entry 0. The root node has no tag, so it converts to "" and is
                 // skipped.
                 string[] str_Val = strValue.Split(' ');
-                _lv.iLv1 = Convert.ToInt32(str_Val[0]);
-                _lv.iLv2 = Convert.ToInt32(str_Val[1]);
-                _lv.iLv3 = Convert.ToInt32(str_Val[2]);
+                _lv.Level1 = Convert.ToInt32(str_Val[0]);
+                _lv.Level2 = Convert.ToInt32(str_Val[1]);
+                _lv.Level3 = Convert.ToInt32(str_Val[2]);
 
                 //数据列表绑定
-                DgvVioce.DataSource = _BLL.FindOneLevel(_lv.iLv1, _lv.iLv2, _lv.iLv3);
+                DgvVioce.DataSource = _BLL.FindOneLevel(_lv.Level1, _lv.Level2, _lv.Level3);
             }
         }
 
@@ -76,10 +76,10 @@ namespace prirara
             if (!strTemp.Equals(""))
             {
                 // Column 0 is the hidden ID column, which identifies the record to update.
-                _lv.intId = Convert.ToInt32(getDataGrideViewValue(e.RowIndex, 0));
+                _lv.Id = Convert.ToInt32(getDataGrideViewValue(e.RowIndex, 0));
 
                 // Only a return of 1 counts as saved.
-                if (_BLL.update(strTemp, _lv.intId) == 1)
+                if (_BLL.update(strTemp, _lv.Id) == 1)
                 {
                     MessageBox.Show("保存成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
@@ -134,16 +134,16 @@ namespace prirara
                 string cmdString = "CC030B01";
                 // Only row 0 is read. Grid columns 1 to 3 are Level1 to Level3, because column 0
                 // is the hidden ID.
-                _lv.iLv1 = Convert.ToInt32(getDataGrideViewValue(0, 1));
-                _lv.iLv2 = Convert.ToInt32(getDataGrideViewValue(0, 2));
-                if (_lv.iLv2 == -1)
+                _lv.Level1 = Convert.ToInt32(getDataGrideViewValue(0, 1));
+                _lv.Level2 = Convert.ToInt32(getDataGrideViewValue(0, 2));
+                if (_lv.Level2 == -1)
                 {
                     cmdString += "00";
                 }
                 else
                 {
-                    _lv.iLv3 = Convert.ToInt32(getDataGrideViewValue(0, 3));
-                    cmdString += _lv.iLv3 == -1 ? "01" : "02";
+                    _lv.Level3 = Convert.ToInt32(getDataGrideViewValue(0, 3));
+                    cmdString += _lv.Level3 == -1 ? "01" : "02";
                 }
                 Console.WriteLine("Command:" + cmdString);
 
@@ -177,7 +177,7 @@ namespace prirara
                     //判断按钮用途
                     if (btnText.Equals("擦 除"))
                     {   
-                        Console.WriteLine("======================:" + _lv.iLv1 + "-" + _lv.iLv2);
+                        Console.WriteLine("======================:" + _lv.Level1 + "-" + _lv.Level2);
                     }
                     else if (btnText.Equals("加 载"))
                     {                    
