@@ -25,12 +25,12 @@ namespace ResourceLoading
 				try
 				{
 					System.Type t = target.GetType();
-					MethodInfo M = null;
-					CultureInfo Ci = System.Threading.Thread.CurrentThread.CurrentCulture;
+					MethodInfo getter = null;
+					CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
 					// The resource name is the full type name plus the culture name, e.g.
 					// "prirara.MessageFrm.zh-CN.resources".
-					string Rn = t.FullName + "." + Ci.Name + ".resources";
-					Stream s = t.Assembly.GetManifestResourceStream(Rn);
+					string resourceName = t.FullName + "." + culture.Name + ".resources";
+					Stream s = t.Assembly.GetManifestResourceStream(resourceName);
 					// try to go back to the neutral language
 					if (s == null) s = t.Assembly.GetManifestResourceStream(t.FullName + ".resources");
 					if (s == null) return;
@@ -96,8 +96,7 @@ namespace ResourceLoading
 						}
 					}
 
-					ComponentResourceManager r;
-					r = new ComponentResourceManager(t);
+					ComponentResourceManager r = new ComponentResourceManager(t);
 					for (j = 0; j < fields.Length; j++)
 					{
 						FieldInfo field = fields[j];
@@ -126,10 +125,10 @@ namespace ResourceLoading
 							PropertyInfo[] properties = t.GetProperties(BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
 							for (int n = 0; n < properties.Length; n++)
 							{
-								M = properties[n].GetGetMethod(true);
-								if (M != null && M.ReturnType == control.GetType() && M.GetParameters().Length == 0)
+								getter = properties[n].GetGetMethod(true);
+								if (getter != null && getter.ReturnType == control.GetType() && getter.GetParameters().Length == 0)
 								{
-									object value = M.Invoke(target, null);
+									object value = getter.Invoke(target, null);
 									if (value == control)
 									{
 										name = properties[n].Name;
@@ -165,10 +164,10 @@ namespace ResourceLoading
 										{
 											// Only items with a matching key are replaced. A
 											// failed assignment leaves that item unchanged.
-											object o2 = r.GetObject(complexvarname);
+											object item = r.GetObject(complexvarname);
 											try
 											{
-												((IList)propertyValue)[nSub] = o2;
+												((IList)propertyValue)[nSub] = item;
 											}
 											catch
 											{
@@ -190,9 +189,9 @@ namespace ResourceLoading
 					if (resourceTable.ContainsKey("$this.AutoScaleDimensions"))
 					{
 						// A stored Size is widened to SizeF, e.g. 6x12 becomes 6F, 12F.
-						object o1 = r.GetObject("$this.AutoScaleDimensions");
-						if (o1 is Size)
-							((ContainerControl)target).AutoScaleDimensions = new SizeF(((Size)o1).Width, ((Size)o1).Height);
+						object dimensions = r.GetObject("$this.AutoScaleDimensions");
+						if (dimensions is Size)
+							((ContainerControl)target).AutoScaleDimensions = new SizeF(((Size)dimensions).Width, ((Size)dimensions).Height);
 					}
 
 
