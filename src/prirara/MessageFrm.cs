@@ -50,8 +50,8 @@ namespace prirara
             // Trimmed digits or empty text are kept. Anything else becomes the string "null".
             strText = TbParam.Text.Trim();
 
-            System.Text.RegularExpressions.Regex st = new System.Text.RegularExpressions.Regex(@"^[0-9]+$");
-            if (st.IsMatch(strText) || strText.Equals(""))
+            System.Text.RegularExpressions.Regex digits = new System.Text.RegularExpressions.Regex(@"^[0-9]+$");
+            if (digits.IsMatch(strText) || strText.Equals(""))
             {
             }
             else
@@ -78,9 +78,9 @@ namespace prirara
 
         private void tbText_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Only numeric characters and Backspace (8) may be typed. Char.IsNumber also passes
+            // Only numeric characters and Backspace may be typed. Char.IsNumber also passes
             // non-ASCII digits, which the [0-9] check then turns into "null".
-            if (!Char.IsNumber(e.KeyChar) && e.KeyChar != 8)
+            if (!Char.IsNumber(e.KeyChar) && e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = true;
             }
