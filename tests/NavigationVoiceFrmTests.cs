@@ -18,7 +18,7 @@ public class NavigationVoiceFrmTests : IDisposable
         grid = Ui.Get<DataGridView>(form, "DgvVioce");
         tree = Ui.Get<TreeView>(form, "tvMenu");
         form.Show();
-        // Every test starts from the 1110 entries of the Insert job, whatever an earlier run left.
+        // Every test starts from the 1110 entries that the Insert button writes, whatever an earlier run left.
         Ui.Call(form, "btnDel_Click", null, EventArgs.Empty);
         Ui.Call(form, "btnAdd_Click", null, EventArgs.Empty);
     }

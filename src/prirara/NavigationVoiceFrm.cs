@@ -250,17 +250,17 @@ namespace prirara
             ArrayList upList = new ArrayList();
 
             //遍历TreeView的一级菜单
-            int a = 10;
+            int entriesPerLevel = 10;
             // This inserts 10 first-level entries, each with 10 second-level entries, and each of
             // those with 10 third-level entries. That is 10 × (1 + 10 × (1 + 10)) = 1110 rows,
             // with each parent added before its children.
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < entriesPerLevel; i++)
             {
                 upList.Add(_BLL.add(i, -1, -1));
-                for (int j = 0;j< a;j++)
+                for (int j = 0;j< entriesPerLevel;j++)
                 {
                      upList.Add(_BLL.add(i, j, -1));
-                    for (int l = 0;l < a;l++)
+                    for (int l = 0;l < entriesPerLevel;l++)
                     {
                           upList.Add(_BLL.add(i, j, l));                        
                     }                    
